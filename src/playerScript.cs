@@ -1,0 +1,54 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class playerScript : MonoBehaviour
+{
+    public Text count;
+
+    public Text L;
+    public float speed;
+    public Rigidbody rb;
+    private int countt;
+    private int total;
+    void Start()
+    {
+        rb = GetComponent<Rigidbody>();
+        total = 8;
+        countt = 0;
+        count.text = "count= " + countt.ToString();
+        
+
+
+
+    }
+
+    void FixedUpdate()
+    {
+        float movh = Input.GetAxis("Horizontal");
+        float movv = Input.GetAxis("Vertical");
+        Vector3 move = new Vector3(movh, 0.0f, movv);
+        // Force is applied in FixedUpdate so the push follows the physics step; each axis reads -1
+        // to 1, so the ball's push is at most speed on each axis.
+        rb.AddForce(move * speed);
+        
+    }
+    private void OnTriggerEnter(Collider other)
+    {
+        if(other.gameObject.CompareTag("pick"))
+        {
+            // Hiding the pickup stops it from triggering again, so each one counts once.
+            other.gameObject.SetActive(false);
+            countt++;
+            total--;
+            L.text = "left " + total.ToString();
+            count.text = "count= " + countt.ToString();
+            // Win test uses the fixed 8, not total reaching 0.
+            if(countt == 8)
+            {
+                count.text = "you win , ur score is " + countt.ToString();
+            }
+
+
+        }
+    }
+}
