@@ -8,14 +8,14 @@ public class playerScript : MonoBehaviour
     public Text L;
     public float speed;
     public Rigidbody rb;
-    private int countt;
+    private int score;
     private int total;
     void Start()
     {
         rb = GetComponent<Rigidbody>();
         total = 8;
-        countt = 0;
-        count.text = "count= " + countt.ToString();
+        score = 0;
+        count.text = "count= " + score.ToString();
         
 
 
@@ -38,14 +38,14 @@ public class playerScript : MonoBehaviour
         {
             // Hiding the pickup stops it from triggering again, so each one counts once.
             other.gameObject.SetActive(false);
-            countt++;
+            score++;
             total--;
             L.text = "left " + total.ToString();
-            count.text = "count= " + countt.ToString();
+            count.text = "count= " + score.ToString();
             // Win test uses the fixed 8, not total reaching 0.
-            if(countt == 8)
+            if(score == 8)
             {
-                count.text = "you win , ur score is " + countt.ToString();
+                count.text = "you win , ur score is " + score.ToString();
             }
 
 
