@@ -9,11 +9,11 @@ public class playerScript : MonoBehaviour
     public float speed;
     public Rigidbody rb;
     private int score;
-    private int total;
+    private int left;
     void Start()
     {
         rb = GetComponent<Rigidbody>();
-        total = 8;
+        left = 8;
         score = 0;
         count.text = "count= " + score.ToString();
         
@@ -39,10 +39,10 @@ public class playerScript : MonoBehaviour
             // Hiding the pickup stops it from triggering again, so each one counts once.
             other.gameObject.SetActive(false);
             score++;
-            total--;
-            L.text = "left " + total.ToString();
+            left--;
+            L.text = "left " + left.ToString();
             count.text = "count= " + score.ToString();
-            // Win test uses the fixed 8, not total reaching 0.
+            // Win test uses the fixed 8, not left reaching 0.
             if(score == 8)
             {
                 count.text = "you win , ur score is " + score.ToString();
